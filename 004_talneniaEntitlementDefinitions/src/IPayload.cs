@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace talnenia.EntitlementDefinitions
+{
+    public interface IPayload
+    {
+        IDictionary<string, object> Properties { get; }
+        IList<Message> Messages { get;  }
+    }
+}

@@ -1,0 +1,7 @@
+namespace talnenia.EntitlementDefinitions
+{
+    public interface ISerializationStrategy
+    {
+        string Serialize(object objectToSerialize);
+    }
+}
