@@ -50,11 +50,6 @@ namespace talnenia.Resources.Resources
             get;
         }
         
-        public static string Performance
-        {
-            get;
-        }
-
         public static string _aboutMenuItem_Header {
             get {
                 return ResourceManager.GetString("_aboutMenuItem_Header", resourceCulture);

@@ -2,6 +2,7 @@ using talnenia.Common;
 using talnenia.Common.Settings;
 using talnenia.Controller;
 using talnenia.Controller.TelemetryEngine;
+using talnenia.EntitlementDefinitions.Entitlements;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Diagnostics;
@@ -24,7 +25,7 @@ namespace P360.ActiveBridge
     {
         int ToasterHeight;
         int ToasterWidth;
-        int ToasterDisplaySeconds;
+        int ToasterDisplaySeconds = EntitlementController.GetEntitlementValue(EntitlementFeatureType.ToasterDisplaySeconds)?.AsInt() ?? 0;
         string ToasterDisplayContent = string.Empty;
         readonly DispatcherTimer Timer = new DispatcherTimer();
 
@@ -169,6 +170,13 @@ namespace P360.ActiveBridge
         }
 #pragma warning restore IDE1006 // Naming Styles
 
+        private void HintsBrowser_LoadCompleted(object sender, NavigationEventArgs e)
+        {
+            object document = HintsBrowser.Document;
+            ((dynamic)document).onmouseover = new HtmlEventHandler(document, MouseOverEventHandler);
+            ((dynamic)document).onmouseout = new HtmlEventHandler(document, MouseOutEventHandler);
+        }
+
         private void HintsBrowser_Navigated(object sender, NavigationEventArgs e)
         {
             try
@@ -180,7 +188,7 @@ namespace P360.ActiveBridge
                 {
                     return;
                 }
-                _ = webBrowser.SuppressScriptErrors(true);
+                webBrowser.SuppressScriptErrors(true);
             }
             catch
             {
@@ -191,6 +199,29 @@ namespace P360.ActiveBridge
         private void Window_MouseLeftButtonDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
             DragMove();
+        }
+    }
+
+    /// <summary>
+    /// Assigned to a document event such as onmouseover: Internet Explorer calls its DISPID 0 member
+    /// and gives the event on window.event.
+    /// </summary>
+    [ComVisible(true)]
+    public class HtmlEventHandler
+    {
+        private readonly dynamic document;
+        private readonly Action<IHTMLEventObj> handler;
+
+        public HtmlEventHandler(object document, Action<IHTMLEventObj> handler)
+        {
+            this.document = document;
+            this.handler = handler;
+        }
+
+        [DispId(0)]
+        public void Invoke()
+        {
+            handler((IHTMLEventObj)document.parentWindow.@event);
         }
     }
 }

@@ -7,6 +7,7 @@ using talnenia.Common;
 using talnenia.Common.Settings;
 using talnenia.Controller;
 using talnenia.Controller.TUDs;
+using talnenia.EntitlementDefinitions.Entitlements;
 using talnenia.Resources;
 
 namespace P360.ActiveBridge
@@ -67,7 +68,7 @@ namespace P360.ActiveBridge
                         CultureManager.UICulture = new System.Globalization.CultureInfo(exeName);
                 }
 
-                var _ = Controller.Instance;
+                _ = Controller.Instance;
                 Controller.ExternalLogger = new Action<string, int, int>(UpdaterUtil.Log);
                 Controller.ExternalExceptionLogger = new Action<string, Exception, int, int, bool>(CommonUtil.ExternalExceptionLog);
                 ProductParam product = new ProductParam();
@@ -102,6 +103,20 @@ namespace P360.ActiveBridge
                     else if (!(bScanFromTaskScheduler || bOTAFromTaskScheduler))
                     {
                         Close(8);
+                    }
+                    else
+                    {
+                        string installerUrl = EntitlementController.GetEntitlementValue(EntitlementFeatureType.SMInstallerUrl)?.Data?.ToString();
+                        if (!string.IsNullOrEmpty(installerUrl))
+                        {
+                            product.InstallerSetup_URL = installerUrl;
+                            product.InstallerFile = System.IO.Path.GetFileName(new Uri(installerUrl).LocalPath);
+                            product.ProductToolId = ControllerConstants.AppUpdateToolId;
+                            product.HistoryTxt = talnenia.Resources.Resources.Resources.History_Template_App_updated;
+                            product.ProductTxt = talnenia.Resources.Resources.Resources.Smart_Updater_Installing_updates;
+                            product.Installed = CommonConstants.ProductInstalledMessage;
+                            new ProductDownloadWindow(product, e.Args.Length > 3 ? e.Args[3] : null).Show();
+                        }
                     }
                 }
                 else

@@ -7,6 +7,7 @@ using talnenia.Controller;
 using talnenia.Controller.SQLite;
 using talnenia.Controller.TUDs;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using Microsoft.Win32;
 
 namespace P360.ActiveBridge
@@ -19,7 +20,27 @@ namespace P360.ActiveBridge
 
 		public bool UpdateTUDs()
 		{
-			return true;
+			string today = Utils.DateTimeNow.ToString( "yyyy-MM-dd" );
+			if ( GetTudsUploadDateFromReg() != today )
+			{
+				UploadTuds();
+				SetTudsUploadDate( today );
+			}
+
+			string tudsCabFile = Path.Combine( TUDConstants.TUDsFolderPath, TUDConstants._TUDCAB );
+			try
+			{
+				string request = JsonConvert.SerializeObject( new { MACAddress = AppData.MACAddress } );
+				dynamic tudsCab = JObject.Parse( Utils.PostToURL( BackendConstants.TUD_Download_URL, request, "application/json" ) );
+				Directory.CreateDirectory( TUDConstants.TUDsFolderPath );
+				DownloadTuds( (string)tudsCab.Url, tudsCabFile, (long)tudsCab.Size, (string)tudsCab.SHA );
+			}
+			catch ( Exception ex )
+			{
+				UpdaterUtil.Log( "UpdateTUDs Exception : ", ex );
+			}
+
+			return File.Exists( tudsCabFile );
 		}
 
 		private void DownloadTuds( string tudsCabFileUrl, string tudsCabFile, long size, string tudsSHA )
