@@ -24,7 +24,7 @@ namespace talnenia.Common.Settings
             }
             catch (Exception ex)
             {
-                CommonUtil.Log("Reading " + path + ": ", ex, nameof(SettingsFile), nameof(Load));
+                talnenia.Controller.Controller.Log("Reading " + path + ": ", ex);
             }
             return default(T);
         }
