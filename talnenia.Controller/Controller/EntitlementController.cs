@@ -29,11 +29,12 @@ namespace talnenia.Controller
         {
             get
             {
-                if (StoredEntitlement == null)
+                EntitlementResponseMessage entitlement = StoredEntitlement;
+                if (entitlement == null)
                 {
                     return false;
                 }
-                EntitlementValue paid = GetEntitlementValue(EntitlementFeatureType.IsPaidVersion);
+                EntitlementValue paid = FindValue(entitlement, EntitlementFeatureType.IsPaidVersion);
                 return paid?.Data == null || !(paid.AsInt() == 1 || "true".Equals(paid.Data.ToString(), StringComparison.OrdinalIgnoreCase));
             }
         }
@@ -49,7 +50,13 @@ namespace talnenia.Controller
 
         public static EntitlementValue GetEntitlementValue(EntitlementFeatureType featureType)
         {
-            return StoredEntitlement?.Entitlements?.FirstOrDefault(value => new Entitlement(value).Key == featureType);
+            EntitlementResponseMessage entitlement = StoredEntitlement;
+            return entitlement == null ? null : FindValue(entitlement, featureType);
+        }
+
+        private static EntitlementValue FindValue(EntitlementResponseMessage entitlement, EntitlementFeatureType featureType)
+        {
+            return entitlement.Entitlements?.FirstOrDefault(value => new Entitlement(value).Key == featureType);
         }
 
         /// <summary>
