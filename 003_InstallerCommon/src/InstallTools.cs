@@ -330,7 +330,7 @@ namespace InstallerCommon
                 catch (UnauthorizedAccessException ex)
                 {
                     RaiseControlEvent($"UnauthorizedAccess Exception: {ex}", 0, 0);
-                    if (!(fileName == Assembly.GetExecutingAssembly().FullName))
+                    if (!(fileName == Assembly.GetExecutingAssembly().Location))
                     {
                         if (fileName.ToLower().EndsWith("ttf"))
                         {
@@ -392,7 +392,7 @@ namespace InstallerCommon
                     && !fileName.ToLower().EndsWith("ttf"))
                 {
 
-                    if (furtherWaitCycles > 3)
+                    if (furtherWaitCycles > 0)
                     {
                         MessageBox.Show(String.Format("We're Having Some Trouble Writing To {0}, It Appears To Be Locked By {1}.exe.  Please Terminate The Locking Process And Click OK To Try Again.  Retries Remaining: {2}",
                             fileName, LockingProcessName, furtherWaitCycleMax - furtherWaitCycles));
@@ -418,9 +418,7 @@ namespace InstallerCommon
             {
                 int skip = 0;
                 List<string> processedItems = new List<string>();
-                RegistryKey rk = null;
-
-                rk = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Default).OpenSubKey(@"SYSTEM\CurrentControlSet\Control\Session Manager", true);
+                using RegistryKey rk = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Default).OpenSubKey(@"SYSTEM\CurrentControlSet\Control\Session Manager", true);
                 if (rk != null)
                 {
                     string[] pendingOperations = (string[])
@@ -475,6 +473,7 @@ namespace InstallerCommon
 
                 int processed = 0;
                 double increment = (double)(FinalPercent - currentPercent) / archive.Entries.ToArray().Length;
+                int startPercent = currentPercent;
 
                 foreach (ZipArchiveEntry compressedFile in archive.Entries)
                 {
@@ -610,11 +609,11 @@ namespace InstallerCommon
                                             targetfilename = Path.Combine(commonFolder, destinationFile.Name);
                                         }
 
-                                        using (FileStream writeStream = new FileStream(targetfilename, FileMode.OpenOrCreate))
+                                        using (FileStream writeStream = new FileStream(targetfilename, FileMode.Create))
                                         {
                                             writeStream.Write(bytes2, 0, bytes2.Length);
                                             writeStream.Flush();
-                                            currentPercent = (int)(processed * increment);
+                                            currentPercent = startPercent + (int)(processed * increment);
                                             if (currentPercent >= FinalPercent)
                                             {
                                                 currentPercent = FinalPercent;
@@ -698,6 +697,7 @@ namespace InstallerCommon
                                     catch (Exception ex)
                                     {
                                         RaiseControlEvent(String.Format("INSTALL Unknown File Exception: {0}", ex.StackTrace), 0, 10);
+                                        attempts++;
                                     }
                                 }
                             }
@@ -771,9 +771,11 @@ namespace InstallerCommon
 
                 if (aWaitForExit)
                 {
-                    p.WaitForExit(waitSeconds * 1000);
-                    exit_code = p.ExitCode;
-                    RaiseControlEvent(String.Format("ExecuteProcess : Process \"{0}\" returned {1}", executable, exit_code.ToString()), 0, 10);
+                    if (p.WaitForExit(waitSeconds * 1000))
+                    {
+                        exit_code = p.ExitCode;
+                        RaiseControlEvent(String.Format("ExecuteProcess : Process \"{0}\" returned {1}", executable, exit_code.ToString()), 0, 10);
+                    }
                 }
                 else
                 {
@@ -807,8 +809,8 @@ namespace InstallerCommon
                 {
                     try
                     {
-                        RegistryKey rk = RK.OpenSubKey(rv1, true);
-                        RegistryKey rk2 = rk.OpenSubKey(uninstallKey, true);
+                        using RegistryKey rk = RK.OpenSubKey(rv1, true);
+                        using RegistryKey rk2 = rk.OpenSubKey(uninstallKey, true);
 
                         if (rk2 != null)
                         {
@@ -953,7 +955,10 @@ namespace InstallerCommon
 
                                 }
                             }
-                            catch { }
+                            catch (Exception ex)
+                            {
+                                RaiseControlEvent(String.Format("UNINSTALL Exception Removing Legacy Product {0}\n{1}", uninstallKey, ex), 0, 10);
+                            }
                             DeleteRegistries(rv1 + "\\" + uninstallKey);
                             DeleteRegistries(rv1 + "\\" + "InstallShield_" + uninstallKey);
                         }

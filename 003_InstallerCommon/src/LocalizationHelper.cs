@@ -91,7 +91,6 @@ namespace InstallerCommon
                                     ((System.Windows.Documents.Run)o).Text = toChange[o];
                                     madeTxtChanges++;
                                 }
-                                break;
                             }
 
                             string lstr = GetString(prefix);
@@ -126,7 +125,7 @@ namespace InstallerCommon
                                 break;
                             }
 
-                            if (lstr != "")
+                            if (!String.IsNullOrEmpty(lstr))
                             {
                                 ((Button)obj).Content = lstr;
                             }
@@ -138,7 +137,7 @@ namespace InstallerCommon
                             string lstr = GetString(prefix);
                             if (lstr != null || ((CheckBox)obj).Content.ToString().Length <= 0)
                             {
-                                if (lstr != "")
+                                if (!String.IsNullOrEmpty(lstr))
                                 {
                                     if (((CheckBox)obj).Content.GetType().Name == "TextBlock")
                                     {
@@ -167,15 +166,14 @@ namespace InstallerCommon
                     }
                     if ((fchild != null) && (fchild.Name != ""))
                     {
-                        prefix = fchild.Name;
-                        temp = "";
+                        temp = fchild.Name;
                     }
                     else
                     {
-                        temp = child.GetType().Name + i.ToString();
+                        temp = prefix + child.GetType().Name + i.ToString();
                     }
 
-                    DependencyObject ret = InitializeGridTreeForLocale(VisualTreeHelper.GetChild(obj, i), prefix + temp);
+                    DependencyObject ret = InitializeGridTreeForLocale(VisualTreeHelper.GetChild(obj, i), temp);
                     if (ret != null)
                     {
                         return ret;
