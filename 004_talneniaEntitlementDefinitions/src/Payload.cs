@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Newtonsoft.Json;
 
 namespace talnenia.EntitlementDefinitions
 {
@@ -32,7 +33,7 @@ namespace talnenia.EntitlementDefinitions
             var json = string.Empty;
             try
             {
-                json = string.Format("[{{ name: \"error\", data: \"{0}\"}}]", ex.Message);
+                json = string.Format("[{{ \"name\": \"error\", \"data\": {0}}}]", JsonConvert.ToString(ex.Message));
             }
             catch
             {

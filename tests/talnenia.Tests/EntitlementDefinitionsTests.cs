@@ -54,6 +54,18 @@ namespace talnenia.Tests
         }
 
         [Fact]
+        public void EntitlementsWithTheSameKeyAndDataAreOneInAHashSet()
+        {
+            var set = new HashSet<Entitlement>
+            {
+                new Entitlement(new EntitlementValue((int)EntitlementFeatureType.ToasterDisplaySeconds, 30)),
+                new Entitlement(new EntitlementValue((int)EntitlementFeatureType.ToasterDisplaySeconds, 30))
+            };
+
+            Assert.Single(set);
+        }
+
+        [Fact]
         public void AsIntReadsANumberAndNothingElse()
         {
             Assert.Equal(45, new EntitlementValue(1, "45").AsInt());

@@ -27,7 +27,7 @@ namespace talnenia.EntitlementDefinitions.Entitlements
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return GetHashCode(this);
         }
 
         public int GetHashCode(object obj)
@@ -46,7 +46,7 @@ namespace talnenia.EntitlementDefinitions.Entitlements
                 return false;
             }
 
-            return this.Key == other.Key && this.Data == other.Data;
+            return this.Key == other.Key && object.Equals(this.Data, other.Data);
         }
 
         public bool Equals(Entitlement x, Entitlement y)
