@@ -38,14 +38,14 @@ namespace P360.ActiveBridge
                 CloseApp();
             }
             string toasterContent = talnenia.Controller.Utils.GetToasterContent(ToasterType.EventLevels, eventLogEntry, installedProduct);
-            if (string.IsNullOrEmpty(toasterContent))
+            if (string.IsNullOrEmpty(toasterContent) && !AMessengerMode.IsLaunchToasterLocally)
             {
                 CloseApp();
             }
 
             try
             {
-                dynamic toasterData = JObject.Parse(toasterContent);
+                dynamic toasterData = AMessengerMode.IsLaunchToasterLocally ? null : JObject.Parse(toasterContent);
                 if (AMessengerMode.IsLaunchToasterLocally)
                 {
                     toasterData = JObject.Parse(File.ReadAllText(AMessengerMode.ToasterLocalString));

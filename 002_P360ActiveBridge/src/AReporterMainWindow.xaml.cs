@@ -131,6 +131,7 @@ namespace P360.ActiveBridge
                 {
                     UpdaterUtil.Log(ex.ToString());
                 }
+                Environment.Exit(0);
             }
         }
 

@@ -73,11 +73,15 @@ namespace P360.ActiveBridge
 					UpdaterUtil.Log( "Product Install finished." );
 				}
 				else
+				{
 					UpdaterUtil.Log( "Product Installer file NOT found." );
+					return false;
+				}
 			}
 			catch ( Exception ex )
 			{
 				UpdaterUtil.Log( "InstallProduct Exception: ", ex );
+				return false;
 			}
 
 			return true;
@@ -136,7 +140,7 @@ namespace P360.ActiveBridge
 			try
 			{
 				string updateHistoryTicks = Utils.DateTimeNow.Ticks.ToString();
-				UserDBController.Instance.InsertHistory( ControllerConstants.PrivacyGuardianToolId, Resources.History_Template_PG_Installed, "1", Resources.Update, updateHistoryTicks, Resources.Update );
+				UserDBController.Instance.InsertHistory( m_productParam.ProductToolId, m_productParam.HistoryTxt, "1", Resources.Update, updateHistoryTicks, Resources.Update );
 
 				CommonUtil.ResponseToPipeRequest(message);
 			}

@@ -75,27 +75,23 @@ namespace talnenia.Common
             }
         }
 
+        /// <summary>
+        /// Starts the executable; a launch that fails throws to the caller.
+        /// </summary>
         public static void ExecuteProcess(string executable, string arguments, bool waitForExit, int waitSeconds)
         {
-            try
+            var startInfo = new ProcessStartInfo(executable, arguments)
             {
-                var startInfo = new ProcessStartInfo(executable, arguments)
+                UseShellExecute = false,
+                CreateNoWindow = true,
+                WindowStyle = ProcessWindowStyle.Hidden
+            };
+            using (Process process = Process.Start(startInfo))
+            {
+                if (waitForExit)
                 {
-                    UseShellExecute = false,
-                    CreateNoWindow = true,
-                    WindowStyle = ProcessWindowStyle.Hidden
-                };
-                using (Process process = Process.Start(startInfo))
-                {
-                    if (waitForExit)
-                    {
-                        process.WaitForExit(waitSeconds * 1000);
-                    }
+                    process.WaitForExit(waitSeconds * 1000);
                 }
-            }
-            catch (Exception ex)
-            {
-                Log("ExecuteProcess " + executable + ": ", ex, nameof(CommonUtil), nameof(ExecuteProcess));
             }
         }
 

@@ -15,7 +15,6 @@ namespace talnenia.Controller
         public const string AppUpdateToolId = "AppUpdate";
         public const string AVDefsToolId = "AVDefs";
         public const string TUDsDefsToolId = "TUDsDefs";
-        public const string PrivacyGuardianToolId = "PrivacyGuardian";
 
         /// <summary>The registry value holding the day the TUDs were last uploaded.</summary>
         public const string TUDsUploadDate = "TUDsUploadDate";
