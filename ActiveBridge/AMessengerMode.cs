@@ -41,19 +41,19 @@ namespace P360.ActiveBridge
                 }
             }
 
-            var c = Controller.Instance;
+            _ = Controller.Instance;
             if (e.Args.Length > 3)
             {
                 IsLaunchToasterLocally = e.Args[2].Equals("-run", StringComparison.CurrentCultureIgnoreCase);
                 if (IsLaunchToasterLocally)
                 {
-                    if (System.IO.File.Exists(e.Args[3].ToString()))
+                    if (System.IO.File.Exists(e.Args[3]))
                     {
-                        ToasterLocalString = e.Args[3].ToString();
+                        ToasterLocalString = e.Args[3];
                     }
                     else
                     {
-                        CommonUtil.Log("Error by launch talneniaToaster locally: File \"" + e.Args[3].ToString() + "\" does not exists", "", "");
+                        CommonUtil.Log("Error by launch talneniaToaster locally: File \"" + e.Args[3] + "\" does not exists", "", "");
                     }
                 }
             }

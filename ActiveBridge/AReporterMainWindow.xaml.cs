@@ -87,7 +87,7 @@ namespace P360.ActiveBridge
                 PrepareHistoryDescriptionList();
 
                 ReportedItems = new ObservableCollection<HistoryItem>();
-                icStudents.ItemsSource = ReportedItems;
+                icReportedItems.ItemsSource = ReportedItems;
 
                 foreach (HistoryColumns item in items)
                 {
@@ -178,9 +178,9 @@ namespace P360.ActiveBridge
             base.OnContentRendered(e);
             var w = this.Width;
             var h = this.Height;
-            System.Windows.Rect workinArea = SystemParameters.WorkArea;
-            this.Left = (workinArea.Right - w);
-            this.Top = (workinArea.Bottom - h);
+            System.Windows.Rect workingArea = SystemParameters.WorkArea;
+            this.Left = (workingArea.Right - w);
+            this.Top = (workingArea.Bottom - h);
         }
         public string TrialWillExpireText
         {

@@ -39,7 +39,7 @@ namespace P360.ActiveBridge
                     CultureManager.UICulture = new System.Globalization.CultureInfo(lang);
                 }
             }
-            var c = Controller.Instance;
+            _ = Controller.Instance;
             var a = new AReporterMainWindow();
             a.Show();
         }

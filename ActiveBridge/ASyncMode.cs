@@ -43,12 +43,6 @@ namespace P360.ActiveBridge
 
                 UpdateTimer();
 
-                string enteredArgument = "";
-                for (int iCount = 0; iCount < e.Args.Length; iCount++)
-                {
-                    enteredArgument += e.Args[iCount] + ", ";
-                }
-
                 const int INDEX_ONE = 1; // Second Arg is AC Executable Name.
                 bool bUninstallAC = (e.Args[0].Equals(SmartUpdaterConstants.Uninstall, StringComparison.CurrentCultureIgnoreCase));
                 bool bUpdateAC = e.Args[0].Equals(CommonConstants.AppExecutableName, StringComparison.CurrentCultureIgnoreCase);
@@ -61,11 +55,11 @@ namespace P360.ActiveBridge
 
                 if (!string.IsNullOrEmpty(executableName))
                 {
-                    string exeName = Settings.AppData.Language;
-                    if (string.IsNullOrEmpty(exeName))
+                    string lang = Settings.AppData.Language;
+                    if (string.IsNullOrEmpty(lang))
                         CultureManager.UICulture = new System.Globalization.CultureInfo("en");
                     else
-                        CultureManager.UICulture = new System.Globalization.CultureInfo(exeName);
+                        CultureManager.UICulture = new System.Globalization.CultureInfo(lang);
                 }
 
                 _ = Controller.Instance;

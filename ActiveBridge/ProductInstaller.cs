@@ -95,8 +95,8 @@ namespace P360.ActiveBridge
 				while ( i < 10 )
 				{
 					++i;
-					Process[] proccesses = Process.GetProcessesByName( Path.GetFileNameWithoutExtension( this.m_productParam.InstallerFile ) );
-					if ( proccesses != null && proccesses.Length > 0 )
+					Process[] processes = Process.GetProcessesByName( Path.GetFileNameWithoutExtension( this.m_productParam.InstallerFile ) );
+					if ( processes != null && processes.Length > 0 )
 						break;
 					Thread.Sleep( 6000 );
 				}
@@ -110,16 +110,16 @@ namespace P360.ActiveBridge
 
 		private bool DownloadProduct( string aInstallerUrl, string aInstallerFile )
 		{
-			bool ipsRulesUpdated = false;
+			bool productDownloaded = false;
 			try
 			{
 				if ( System.IO.File.Exists( aInstallerFile ) )
 					System.IO.File.Delete( aInstallerFile );
 
-				bool ipsRulesDownloaded = UpdaterUtil.DownloadFile( aInstallerUrl, aInstallerFile );
-				if ( ipsRulesDownloaded )
+				bool installerDownloaded = UpdaterUtil.DownloadFile( aInstallerUrl, aInstallerFile );
+				if ( installerDownloaded )
 				{
-					ipsRulesUpdated = true;
+					productDownloaded = true;
 
 					//if updated, then record in history
 					string updateHistoryTicks = Utils.DateTimeNow.Ticks.ToString();
@@ -132,7 +132,7 @@ namespace P360.ActiveBridge
 				UpdaterUtil.Log( "DownloadProduct Exception : ", ex );
 			}
 
-			return ipsRulesUpdated;
+			return productDownloaded;
 		}
 
 		private void UpdateInstallStatus( string message )
