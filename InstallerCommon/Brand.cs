@@ -17,10 +17,10 @@ namespace InstallerCommon
             {
                 public string ProductId;
                 public string Name;
-                public ProductItem(string i, string n)
+                public ProductItem(string productId, string name)
                 {
-                    ProductId = i;
-                    Name = n;
+                    ProductId = productId;
+                    Name = name;
                 }
             }
 

@@ -36,7 +36,7 @@ namespace InstallerCommon
                 public const short SWP_NOMOVE = 0X2;
             }
 
-            #region External Fucntions
+            #region External Functions
 
             [DllImport("kernel32.dll", SetLastError = true, CharSet = CharSet.Unicode)]
             [return: MarshalAs(UnmanagedType.Bool)]
@@ -272,7 +272,7 @@ namespace InstallerCommon
 
         public bool DeleteFile(string fileName, bool skipwhitelist = false)
         {
-            var initalWaitCycles = 0;
+            var initialWaitCycles = 0;
             var furtherWaitCycles = 0;
             var furtherWaitCycleMax = 3;
             string LockingProcessName = null;
@@ -302,7 +302,7 @@ namespace InstallerCommon
             }
 
 
-            while (initalWaitCycles++ < furtherWaitCycleMax)
+            while (initialWaitCycles++ < furtherWaitCycleMax)
             {
                 try
                 {
@@ -340,8 +340,7 @@ namespace InstallerCommon
                         RaiseControlEvent(String.Format("Problem Deleting File: {0}", fileName), 0, 10);
                         try
                         {
-                            List<Process> LockingProcesses = new List<Process>();
-                            LockingProcesses = ProcessManager.WhoIsLocking(fileName);
+                            List<Process> LockingProcesses = ProcessManager.WhoIsLocking(fileName);
 
                             foreach (Process p in LockingProcesses)
                             {
@@ -385,8 +384,8 @@ namespace InstallerCommon
                     }
                 }
 
-                initalWaitCycles++;
-                if ((initalWaitCycles >= furtherWaitCycleMax)
+                initialWaitCycles++;
+                if ((initialWaitCycles >= furtherWaitCycleMax)
                     && (furtherWaitCycles < furtherWaitCycleMax) && LockingProcessName != null
                     && !(LockingProcessName.ToLower().Contains("bootstrap"))
                     && !fileName.ToLower().EndsWith("ttf"))
@@ -400,7 +399,7 @@ namespace InstallerCommon
                     else
                         Thread.Sleep(3000);
 
-                    initalWaitCycles = 0;
+                    initialWaitCycles = 0;
                     furtherWaitCycles++;
                 }
             }
@@ -511,7 +510,7 @@ namespace InstallerCommon
 
                             ClearFromPendingRenameOperations(destinationFile);
 
-                            using (Stream stream2 = compressedFile.Open())
+                            using (Stream entryStream = compressedFile.Open())
                             {
                                 int attempts = 0;
                                 int failures = 0;
@@ -523,11 +522,11 @@ namespace InstallerCommon
                                 // Read the file back again
                                 // Create a SHA256 hash of what ended up in the file and compare it to the file hash
 
-                                MemoryStream m = new MemoryStream();
-                                byte[] bytes2;
+                                MemoryStream memoryStream = new MemoryStream();
+                                byte[] fileBytes;
 
-                                stream2.CopyTo(m);
-                                bytes2 = m.ToArray();
+                                entryStream.CopyTo(memoryStream);
+                                fileBytes = memoryStream.ToArray();
 
                                 while (attempts < attempts_max && failures < attempts_max)
                                 {
@@ -566,15 +565,15 @@ namespace InstallerCommon
                                     {
 
                                         crypt = new SHA256Managed();
-                                        byte[] crc = crypt.ComputeHash(bytes2);
-                                        StringBuilder hashincinerator = new StringBuilder(2 * crc.Length);
+                                        byte[] crc = crypt.ComputeHash(fileBytes);
+                                        StringBuilder hash = new StringBuilder(2 * crc.Length);
                                         foreach (byte theByte in crc)
                                         {
-                                            hashincinerator.AppendFormat("{0:X2}", theByte);
+                                            hash.AppendFormat("{0:X2}", theByte);
                                         }
                                         crypt.Clear();
                                         crypt.Dispose();
-                                        string oldCrc = hashincinerator.ToString();
+                                        string oldCrc = hash.ToString();
 
                                         string targetfilename = destinationFile.FullName;
 
@@ -611,7 +610,7 @@ namespace InstallerCommon
 
                                         using (FileStream writeStream = new FileStream(targetfilename, FileMode.Create))
                                         {
-                                            writeStream.Write(bytes2, 0, bytes2.Length);
+                                            writeStream.Write(fileBytes, 0, fileBytes.Length);
                                             writeStream.Flush();
                                             currentPercent = startPercent + (int)(processed * increment);
                                             if (currentPercent >= FinalPercent)
@@ -628,16 +627,16 @@ namespace InstallerCommon
                                         {
                                             crypt = new SHA256Managed();
                                             crc = crypt.ComputeHash(bs);
-                                            hashincinerator = new StringBuilder(2 * crc.Length);
+                                            hash = new StringBuilder(2 * crc.Length);
                                             foreach (byte theByte in crc)
                                             {
-                                                hashincinerator.AppendFormat("{0:X2}", theByte);
+                                                hash.AppendFormat("{0:X2}", theByte);
                                             }
                                             crypt.Clear();
                                             crypt.Dispose();
                                         }
 
-                                        if (hashincinerator.ToString() != oldCrc)
+                                        if (hash.ToString() != oldCrc)
                                         {
                                             RaiseControlEvent(String.Format("INSTALL File Did Not Match Expected Contents: {0}", targetfilename), 0, 10);
                                             attempts = 0;
@@ -645,7 +644,7 @@ namespace InstallerCommon
                                             {
                                                 RaiseControlEvent(
                                                     String.Format("WARNING: Failuring Writing To File: {0}, Hash In Archive: {1}, Hash On Disk: {2}",
-                                                                  targetfilename, oldCrc, hashincinerator.ToString()), 0, 10);
+                                                                  targetfilename, oldCrc, hash.ToString()), 0, 10);
                                             }
                                             else
                                             {
@@ -665,8 +664,7 @@ namespace InstallerCommon
                                         if (!destinationFile.FullName.ToLower().EndsWith("ttf"))
                                         {
                                             RaiseControlEvent(String.Format("INSTALL Problem Writing To File: {0}\n{1}", destinationFile.FullName, ex), 0, 10);
-                                            List<Process> LockingProcesses = new List<Process>();
-                                            LockingProcesses = ProcessManager.WhoIsLocking(destinationFile.FullName);
+                                            List<Process> LockingProcesses = ProcessManager.WhoIsLocking(destinationFile.FullName);
 
                                             foreach (Process p in LockingProcesses)
                                             {
@@ -684,8 +682,7 @@ namespace InstallerCommon
                                     {
                                         RaiseControlEvent($"UnauthorizedAccess Exception: {ex}", 0, 0);
                                         RaiseControlEvent(String.Format("INSTALL Problem Writing To File: {0}\n{1}", destinationFile.FullName, ex), 0, 10);
-                                        List<Process> LockingProcesses = new List<Process>();
-                                        LockingProcesses = ProcessManager.WhoIsLocking(destinationFile.FullName);
+                                        List<Process> LockingProcesses = ProcessManager.WhoIsLocking(destinationFile.FullName);
 
                                         foreach (Process p in LockingProcesses)
                                         {
@@ -715,7 +712,6 @@ namespace InstallerCommon
         public List<string> GetExcludedFileList()
         {
             List<string> excludedFiles = new List<string>();
-            var version = Environment.OSVersion.Version;
 
             return excludedFiles;
         }
@@ -795,7 +791,7 @@ namespace InstallerCommon
 
         public void RemoveLegacyUninstallEntryProduct(string uninstallKey, bool removeFilesOnly = false)
         {
-            string rv1 = @"Software\Microsoft\Windows\CurrentVersion\Uninstall";
+            string uninstallRegistryPath = @"Software\Microsoft\Windows\CurrentVersion\Uninstall";
             RegistryKey[] RKarray = new RegistryKey[2];
             RegistryKey hklm32 = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine,
                 RegistryView.Registry32);
@@ -809,7 +805,7 @@ namespace InstallerCommon
                 {
                     try
                     {
-                        using RegistryKey rk = RK.OpenSubKey(rv1, true);
+                        using RegistryKey rk = RK.OpenSubKey(uninstallRegistryPath, true);
                         using RegistryKey rk2 = rk.OpenSubKey(uninstallKey, true);
 
                         if (rk2 != null)
@@ -959,8 +955,8 @@ namespace InstallerCommon
                             {
                                 RaiseControlEvent(String.Format("UNINSTALL Exception Removing Legacy Product {0}\n{1}", uninstallKey, ex), 0, 10);
                             }
-                            DeleteRegistries(rv1 + "\\" + uninstallKey);
-                            DeleteRegistries(rv1 + "\\" + "InstallShield_" + uninstallKey);
+                            DeleteRegistries(uninstallRegistryPath + "\\" + uninstallKey);
+                            DeleteRegistries(uninstallRegistryPath + "\\" + "InstallShield_" + uninstallKey);
                         }
                     }
                     catch { }
@@ -1125,8 +1121,6 @@ namespace InstallerCommon
 
        public void UninstallPGFilterDriver(String InstallationFolder)
         {
-           string nfUtilitySubfolder = @"WPF_Driver\release\win32";
-         
             String PGUninstallCommand = Path.Combine(Environment.SystemDirectory, "net.exe");
             String PGUninstallArgs = "STOP pgfilter";
             RaiseControlEvent($"UNINSTALL Stop PGFilter: {PGUninstallCommand} {PGUninstallArgs}", 0, 10);
