@@ -45,11 +45,6 @@ namespace talnenia.Resources.Resources
             }
         }
 
-        public static string Microsoft
-        {
-            get;
-        }
-        
         public static string _aboutMenuItem_Header {
             get {
                 return ResourceManager.GetString("_aboutMenuItem_Header", resourceCulture);
